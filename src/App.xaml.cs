@@ -22,11 +22,11 @@ namespace _631672_WPF_Docking
                 return;
             }
 
-            var newValueFE = (Grid)sender;
+            var grid = (Grid)sender;
             // Panels 100 pixels wide or narrower collapse the tooltip; exactly 100 counts as
             // narrow.
-            bool result = newValueFE.ActualWidth > 100;
-            ((ToolTip)newValueFE.ToolTip).Visibility = result ? Visibility.Visible : Visibility.Collapsed;
+            bool result = grid.ActualWidth > 100;
+            ((ToolTip)grid.ToolTip).Visibility = result ? Visibility.Visible : Visibility.Collapsed;
         }
 
         private void Content_IsMouseDirectlyOverChanged(object sender, DependencyPropertyChangedEventArgs e)

@@ -25,8 +25,7 @@ namespace _631672_WPF_Docking
             var grid = (Grid)sender;
             // Panels 100 pixels wide or narrower collapse the tooltip; exactly 100 counts as
             // narrow.
-            bool result = grid.ActualWidth > 100;
-            ((ToolTip)grid.ToolTip).Visibility = result ? Visibility.Visible : Visibility.Collapsed;
+            ((ToolTip)grid.ToolTip).Visibility = grid.ActualWidth > 100 ? Visibility.Visible : Visibility.Collapsed;
         }
 
         private void Content_IsMouseDirectlyOverChanged(object sender, DependencyPropertyChangedEventArgs e)
